@@ -7,7 +7,7 @@ namespace Protocol
     /// read from the wire are kept in _unknownFields and written back out.
     /// </summary>
     [DebuggerDisplay("{ToString(),nq}")]
-    public sealed class TimelineTraceExitResponse : Google.Protobuf.IMessage<TimelineTraceExitResponse>
+    public sealed class TimelineTraceExitResponse : Google.Protobuf.IMessage<TimelineTraceExitResponse>, Google.Protobuf.IBufferMessage
     {
         private static readonly Google.Protobuf.MessageParser<TimelineTraceExitResponse> _parser = new Google.Protobuf.MessageParser<TimelineTraceExitResponse>(() => new TimelineTraceExitResponse());
         private Google.Protobuf.UnknownFieldSet? _unknownFields;

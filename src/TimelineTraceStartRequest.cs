@@ -7,7 +7,7 @@ namespace Protocol
     /// scalars, so a zero value is never sent and reads back as zero.
     /// </summary>
     [DebuggerDisplay("{ToString(),nq}")]
-    public sealed class TimelineTraceStartRequest : Google.Protobuf.IMessage<TimelineTraceStartRequest>
+    public sealed class TimelineTraceStartRequest : Google.Protobuf.IMessage<TimelineTraceStartRequest>, Google.Protobuf.IBufferMessage
     {
         private static readonly Google.Protobuf.MessageParser<TimelineTraceStartRequest> _parser = new Google.Protobuf.MessageParser<TimelineTraceStartRequest>(() => new TimelineTraceStartRequest());
         private Google.Protobuf.UnknownFieldSet? _unknownFields;

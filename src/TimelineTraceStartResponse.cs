@@ -8,7 +8,7 @@ namespace Protocol
     /// the wire lands in unknown fields.
     /// </summary>
     [DebuggerDisplay("{ToString(),nq}")]
-    public sealed class TimelineTraceStartResponse : Google.Protobuf.IMessage<TimelineTraceStartResponse>
+    public sealed class TimelineTraceStartResponse : Google.Protobuf.IMessage<TimelineTraceStartResponse>, Google.Protobuf.IBufferMessage
     {
         private static readonly Google.Protobuf.MessageParser<TimelineTraceStartResponse> _parser = new Google.Protobuf.MessageParser<TimelineTraceStartResponse>(() => new TimelineTraceStartResponse());
         private Google.Protobuf.UnknownFieldSet? _unknownFields;
