@@ -10,7 +10,7 @@ namespace Protocol.Tests;
 public class ReflectionTests
 {
     [Fact]
-    public void J14_ToStringPrintsTheMessageAsJson()
+    public void ToStringPrintsTheMessageAsJson()
     {
         var bullet = new CreateBulletRequest { BulletId = 7, IsLocal = true, Location = new Vector(), ParentHandle = new ActiveBulletHandle() };
         Assert.Equal("{ \"bulletId\": \"7\", \"location\": { }, \"parentHandle\": { }, \"isLocal\": true }", bullet.ToString());

@@ -3,11 +3,11 @@ using static Protocol.Tests.Wire;
 
 namespace Protocol.Tests;
 
-// One exchange a job: build the messages with their nested data, write, parse back, read the values.
-public class JobTests
+// One exchange per group of messages: build them with nested data, write, parse back, read the values.
+public class ExchangeTests
 {
     [Fact]
-    public void J1_AiBlackboard()
+    public void AiBlackboardRoundTrip()
     {
         var cd = RoundTrip(new AiBlackboardCdRequest { AiBlackboardCdDel = { 1, 2, 300 } }, AiBlackboardCdRequest.Parser);
         Assert.Equal(new[] { 1, 2, 300 }, cd.AiBlackboardCdDel);
@@ -19,7 +19,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J2_BanNotices()
+    public void BanNoticesRoundTrip()
     {
         var chat = RoundTrip(new BanChatNotify { BanEndTime = 1_700_000_000_000, BanChatType = 2 }, BanChatNotify.Parser);
         Assert.Equal((1_700_000_000_000, 2), (chat.BanEndTime, chat.BanChatType));
@@ -28,7 +28,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_BasicInfoNotify()
+    public void BasicInfoNotifyRoundTrip()
     {
         var sent = new BasicInfoNotify
         {
@@ -49,7 +49,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_QuestNodeProgress()
+    public void QuestNodeProgressRoundTrip()
     {
         var kill = RoundTrip(new ChildQuestNodeProgress { Kill = Carrying(KillProgress.Parser) }, ChildQuestNodeProgress.Parser);
         Assert.Equal(ChildQuestNodeProgress.OProgressOneofCase.Kill, kill.OProgressCase);
@@ -73,7 +73,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_BulletCreation()
+    public void BulletCreationRoundTrip()
     {
         var sent = new CreateBulletRequest
         {
@@ -94,14 +94,14 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_FixTool()
+    public void FixToolRoundTrip()
     {
         var got = RoundTrip(new FixToolRequest { FixTool = 3, EntityId = 123456789012 }, FixToolRequest.Parser);
         Assert.Equal((3, 123456789012L), (got.FixTool, got.EntityId));
     }
 
     [Fact]
-    public void J7_HitInformation()
+    public void HitInformationRoundTrip()
     {
         var sent = new HitInformation
         {
@@ -123,7 +123,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_IllustratedCatalogue()
+    public void IllustratedCatalogueRoundTrip()
     {
         var info = RoundTrip(new IllustratedInfoResponse { ErrorCode = 1, ErrorParams = { "a", "b" }, IllustratedClassList = { Carrying(IllustratedClass.Parser) } }, IllustratedInfoResponse.Parser);
         Assert.Equal(1, info.ErrorCode);
@@ -137,7 +137,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J9_PlayerDetailsAndWorldTeam()
+    public void PlayerDetailsAndWorldTeamRoundTrip()
     {
         var sent = new PlayerDetails
         {
@@ -155,7 +155,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J10_PlayerRevive()
+    public void PlayerReviveRoundTrip()
     {
         var sent = new PlayerReviveNotify
         {
@@ -171,7 +171,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J11_PlayerReport()
+    public void PlayerReportRoundTrip()
     {
         var sent = new ReportPlayerRequest { TargetPlayerId = 8, ReportReason = 2, ReportMessage = "spam", ReportSource = 1, ChatInfo = new ReportChatInfo { ChatMessage = "buy gold" } };
         var got = RoundTrip(sent, ReportPlayerRequest.Parser);
@@ -183,7 +183,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J12_SceneState()
+    public void SceneStateRoundTrip()
     {
         var aoi = new PlayerSceneAoiData { DynamicEntityList = { Carrying(DynamicEntityInformation.Parser) }, GenIds = { 1, 1L << 33 }, Entities = { Carrying(EntityPb.Parser) } };
         var sent = new SceneInformation
@@ -212,7 +212,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J13_TimelineTrace()
+    public void TimelineTraceRoundTrip()
     {
         var start = RoundTrip(new TimelineTraceStartRequest { EntityId = 5_000_000_000, Index = 2 }, TimelineTraceStartRequest.Parser);
         Assert.Equal((5_000_000_000, 2), (start.EntityId, start.Index));
