@@ -84,20 +84,20 @@ namespace Protocol
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             // ErrorCode is left out of the hash when it is zero. Equal messages still hash alike,
             // because a zero code is the default on both sides.
             if (this.ErrorCode != 0)
             {
-                num ^= this.ErrorCode.GetHashCode();
+                hash ^= this.ErrorCode.GetHashCode();
             }
-            num ^= this.errorParams_.GetHashCode();
-            num ^= this.illustratedClassList_.GetHashCode();
+            hash ^= this.errorParams_.GetHashCode();
+            hash ^= this.illustratedClassList_.GetHashCode();
             if (this._unknownFields != null)
             {
-                num ^= this._unknownFields.GetHashCode();
+                hash ^= this._unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         public override string ToString() =>
@@ -133,21 +133,21 @@ namespace Protocol
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.ErrorCode != 0)
             {
                 // The 1 is the one-byte tag. The varint size depends on the value: 5 takes 1 byte,
                 // 300 takes 2, and any negative value takes 10 because int32 is sign-extended to
                 // 64 bits.
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.ErrorCode);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.ErrorCode);
             }
-            num += this.errorParams_.CalculateSize(_repeated_errorParams_codec);
-            num += this.illustratedClassList_.CalculateSize(_repeated_illustratedClassList_codec);
+            size += this.errorParams_.CalculateSize(_repeated_errorParams_codec);
+            size += this.illustratedClassList_.CalculateSize(_repeated_illustratedClassList_codec);
             if (this._unknownFields != null)
             {
-                num += this._unknownFields.CalculateSize();
+                size += this._unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         public void MergeFrom(IllustratedInfoResponse other)
@@ -179,10 +179,10 @@ namespace Protocol
             // Any tag that no case handles is stored as an unknown field and is not dropped.
             while (true)
             {
-                uint num;
-                if ((num = input.ReadTag()) != 0)
+                uint tag;
+                if ((tag = input.ReadTag()) != 0)
                 {
-                    switch (num)
+                    switch (tag)
                     {
                         case 8:
                         {
@@ -191,14 +191,14 @@ namespace Protocol
                             this.ErrorCode = input.ReadInt32();
                             break;
                         }
-                        case 0x12:
+                        case 18:
                         {
                             // AddEntriesFrom appends. Parsing into an instance that already holds
                             // params adds to them and does not replace them.
                             this.errorParams_.AddEntriesFrom(ref input, _repeated_errorParams_codec);
                             break;
                         }
-                        case 0x1a:
+                        case 26:
                         {
                             this.illustratedClassList_.AddEntriesFrom(ref input, _repeated_illustratedClassList_codec);
                             break;
@@ -220,7 +220,7 @@ namespace Protocol
         /// file use the following consecutive indexes, so the order has to match the descriptor.
         /// </summary>
         public static MessageDescriptor Descriptor =>
-            MessageReflection.Descriptor.MessageTypes[0x2f5];
+            MessageReflection.Descriptor.MessageTypes[757];
 
         MessageDescriptor IMessage.Descriptor =>
             Descriptor;
@@ -296,20 +296,20 @@ namespace Protocol
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.Type != 0)
             {
-                num ^= this.Type.GetHashCode();
+                hash ^= this.Type.GetHashCode();
             }
             if (this.Id != 0)
             {
-                num ^= this.Id.GetHashCode();
+                hash ^= this.Id.GetHashCode();
             }
             if (this._unknownFields != null)
             {
-                num ^= this._unknownFields.GetHashCode();
+                hash ^= this._unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         public override string ToString() =>
@@ -331,8 +331,8 @@ namespace Protocol
             }
             if (this.Id != 0)
             {
-                // 0x10 is (field 2 << 3) | varint wire type 0.
-                output.WriteRawTag(0x10);
+                // 16 is (field 2 << 3) | varint wire type 0.
+                output.WriteRawTag(16);
                 output.WriteInt32(this.Id);
             }
             if (this._unknownFields != null)
@@ -343,20 +343,20 @@ namespace Protocol
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Type != 0)
             {
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.Type);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.Type);
             }
             if (this.Id != 0)
             {
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.Id);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.Id);
             }
             if (this._unknownFields != null)
             {
-                num += this._unknownFields.CalculateSize();
+                size += this._unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         public void MergeFrom(IllustratedReadRequest other)
@@ -386,19 +386,19 @@ namespace Protocol
         {
             while (true)
             {
-                uint num;
-                if ((num = input.ReadTag()) != 0)
+                uint tag;
+                if ((tag = input.ReadTag()) != 0)
                 {
-                    switch (num)
+                    switch (tag)
                     {
                         case 8:
                         {
                             this.Type = input.ReadInt32();
                             break;
                         }
-                        // This case must stay in step with the 0x10 tag written in
+                        // This case must stay in step with tag 16 written in
                         // InternalWriteTo.
-                        case 0x10:
+                        case 16:
                         {
                             this.Id = input.ReadInt32();
                             break;
@@ -416,7 +416,7 @@ namespace Protocol
         }
 
         public static MessageDescriptor Descriptor =>
-            MessageReflection.Descriptor.MessageTypes[0x2f6];
+            MessageReflection.Descriptor.MessageTypes[758];
 
         MessageDescriptor IMessage.Descriptor =>
             Descriptor;
@@ -493,17 +493,17 @@ namespace Protocol
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.ErrorCode != 0)
             {
-                num ^= this.ErrorCode.GetHashCode();
+                hash ^= this.ErrorCode.GetHashCode();
             }
-            num ^= this.errorParams_.GetHashCode();
+            hash ^= this.errorParams_.GetHashCode();
             if (this._unknownFields != null)
             {
-                num ^= this._unknownFields.GetHashCode();
+                hash ^= this._unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         public override string ToString() =>
@@ -530,17 +530,17 @@ namespace Protocol
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.ErrorCode != 0)
             {
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.ErrorCode);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.ErrorCode);
             }
-            num += this.errorParams_.CalculateSize(_repeated_errorParams_codec);
+            size += this.errorParams_.CalculateSize(_repeated_errorParams_codec);
             if (this._unknownFields != null)
             {
-                num += this._unknownFields.CalculateSize();
+                size += this._unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         public void MergeFrom(IllustratedReadResponse other)
@@ -566,17 +566,17 @@ namespace Protocol
         {
             while (true)
             {
-                uint num;
-                if ((num = input.ReadTag()) != 0)
+                uint tag;
+                if ((tag = input.ReadTag()) != 0)
                 {
-                    switch (num)
+                    switch (tag)
                     {
                         case 8:
                         {
                             this.ErrorCode = input.ReadInt32();
                             break;
                         }
-                        case 0x12:
+                        case 18:
                         {
                             this.errorParams_.AddEntriesFrom(ref input, _repeated_errorParams_codec);
                             break;
@@ -594,7 +594,7 @@ namespace Protocol
         }
 
         public static MessageDescriptor Descriptor =>
-            MessageReflection.Descriptor.MessageTypes[0x2f7];
+            MessageReflection.Descriptor.MessageTypes[759];
 
         MessageDescriptor IMessage.Descriptor =>
             Descriptor;
@@ -655,12 +655,12 @@ namespace Protocol
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this._unknownFields != null)
             {
-                num ^= this._unknownFields.GetHashCode();
+                hash ^= this._unknownFields.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         public override string ToString() =>
@@ -681,12 +681,12 @@ namespace Protocol
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this._unknownFields != null)
             {
-                num += this._unknownFields.CalculateSize();
+                size += this._unknownFields.CalculateSize();
             }
-            return num;
+            return size;
         }
 
         public void MergeFrom(IllustratedRedDotRequest other)
@@ -712,7 +712,7 @@ namespace Protocol
         }
 
         public static MessageDescriptor Descriptor =>
-            MessageReflection.Descriptor.MessageTypes[0x2f8];
+            MessageReflection.Descriptor.MessageTypes[760];
 
         MessageDescriptor IMessage.Descriptor =>
             Descriptor;
