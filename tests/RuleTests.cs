@@ -5,7 +5,7 @@ using static Protocol.Tests.Wire;
 
 namespace Protocol.Tests;
 
-// The rules that the jobs rest on.
+// The protobuf rules that every exchange rests on.
 public class RuleTests
 {
     [Fact]
